@@ -4,8 +4,8 @@ namespace Valletra.NorleVo.VideoWaveLauncher.Properties {
     [global::System.Reflection.ObfuscationAttribute(Exclude=true, ApplyToMembers=true)]
     public class Resources {
         
-        private static global::System.Resources.ResourceManager m_ResourceManager;
-        private static object s_InternalSyncObject;
+        private static global::System.Resources.ResourceManager _resourceManager;
+        private static object _internalSyncObject;
         private static global::System.Globalization.CultureInfo _resourceCulture;
         
         public Resources() {
@@ -13,28 +13,28 @@ namespace Valletra.NorleVo.VideoWaveLauncher.Properties {
         
         public static object InternalSyncObject {
             get {
-                if (object.ReferenceEquals(s_InternalSyncObject, null)) {
-                    global::System.Threading.Interlocked.CompareExchange(ref s_InternalSyncObject, new object(), null);
+                if (object.ReferenceEquals(_internalSyncObject, null)) {
+                    global::System.Threading.Interlocked.CompareExchange(ref _internalSyncObject, new object(), null);
                 }
-                return s_InternalSyncObject;
+                return _internalSyncObject;
             }
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         public static global::System.Resources.ResourceManager ResourceManager {
             get {
-                if (object.ReferenceEquals(m_ResourceManager, null)) {
+                if (object.ReferenceEquals(_resourceManager, null)) {
                     global::System.Threading.Monitor.Enter(InternalSyncObject);
                     try {
-                        if (object.ReferenceEquals(m_ResourceManager, null)) {
-                            global::System.Threading.Interlocked.Exchange(ref m_ResourceManager, new global::System.Resources.ResourceManager("Valletra.NorleVo.VideoWaveLauncher.Properties.Resources", typeof(Resources).Assembly));
+                        if (object.ReferenceEquals(_resourceManager, null)) {
+                            global::System.Threading.Interlocked.Exchange(ref _resourceManager, new global::System.Resources.ResourceManager("Valletra.NorleVo.VideoWaveLauncher.Properties.Resources", typeof(Resources).Assembly));
                         }
                     }
                     finally {
                         global::System.Threading.Monitor.Exit(InternalSyncObject);
                     }
                 }
-                return m_ResourceManager;
+                return _resourceManager;
             }
         }
         
